@@ -1117,6 +1117,26 @@ public class spellsSpellComponents {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class spellsSpellComponentsCostly_components {
+    
+    private string material_costsField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string material_costs {
+        get {
+            return this.material_costsField;
+        }
+        set {
+            this.material_costsField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 public class spellsSpellDescription {
     
     private string unformattedField;
@@ -1152,6 +1172,38 @@ public class spellsSpellDescription {
         }
         set {
             this.full_textField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class spellsSpellMythic {
+    
+    private string mythic_textField;
+    
+    private string augmentedField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string mythic_text {
+        get {
+            return this.mythic_textField;
+        }
+        set {
+            this.mythic_textField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string augmented {
+        get {
+            return this.augmentedField;
+        }
+        set {
+            this.augmentedField = value;
         }
     }
 }
